@@ -19,6 +19,11 @@ namespace ASP {
     public partial class dataentrysclplanfrshwaste_iecplan_aspx : sbm.dataentrysclplanfrshwaste_iecplan, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public dataentrysclplanfrshwaste_iecplan_aspx() {
+            ((System.Web.UI.TemplateControl)(this)).AppRelativeVirtualPath = "~/dataentrysclplanfrshwaste_iecplan.aspx";
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control202() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(@"<span class=""micon dw dw-edit2"">   Weekly RDF Disposal Report</span>");
@@ -981,6 +986,183 @@ namespace ASP {
             #line default
             #line hidden
             return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl(@"<!DOCTYPE html>
+
+<html xmlns=""http://www.w3.org/1999/xhtml"">
+");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTitle __BuildControl__control3() {
+            System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTitle();
+            @__ctrl.Text = "Scale up Plan for Fresh Waste Master-IEC Plan";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlHead __BuildControl__control2() {
+            System.Web.UI.HtmlControls.HtmlHead @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlHead("head");
+            System.Web.UI.HtmlControls.HtmlTitle @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control3();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control5() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl(@"
+<body>
+    ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.ScriptManager __BuildControlScriptManager1() {
+            System.Web.UI.ScriptManager @__ctrl;
+            @__ctrl = new System.Web.UI.ScriptManager();
+            this.ScriptManager1 = @__ctrl;
+            @__ctrl.ID = "ScriptManager1";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control6() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl(@"
+	<div class=""left-side-bar"">
+		<div class=""menu-block customscroll"">
+			<div class=""sidebar-menu"">
+				<ul id=""accordion-menu"">
+					<li class=""dropdown"">
+						<ul class=""submenu"">
+							<li>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control231() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl(@"
+                                </center>
+                            </div>
+		</div>
+	</div>
+    ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            System.Web.UI.ScriptManager @__ctrl1;
+            @__ctrl1 = this.__BuildControlScriptManager1();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            System.Web.UI.LiteralControl @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control6();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl3;
+            @__ctrl3 = this.__BuildControlA923();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            System.Web.UI.LiteralControl @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control203();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control204();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            System.Web.UI.UpdatePanel @__ctrl6;
+            @__ctrl6 = this.__BuildControlUpdatePanel4();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            System.Web.UI.LiteralControl @__ctrl7;
+            @__ctrl7 = this.__BuildControl__control225();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl8;
+            @__ctrl8 = this.__BuildControlHidden1();
+            @__parser.AddParsedSubObject(@__ctrl8);
+            System.Web.UI.LiteralControl @__ctrl9;
+            @__ctrl9 = this.__BuildControl__control226();
+            @__parser.AddParsedSubObject(@__ctrl9);
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl10;
+            @__ctrl10 = this.__BuildControlHidden2();
+            @__parser.AddParsedSubObject(@__ctrl10);
+            System.Web.UI.LiteralControl @__ctrl11;
+            @__ctrl11 = this.__BuildControl__control227();
+            @__parser.AddParsedSubObject(@__ctrl11);
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl12;
+            @__ctrl12 = this.__BuildControlHidden3();
+            @__parser.AddParsedSubObject(@__ctrl12);
+            System.Web.UI.LiteralControl @__ctrl13;
+            @__ctrl13 = this.__BuildControl__control228();
+            @__parser.AddParsedSubObject(@__ctrl13);
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl14;
+            @__ctrl14 = this.__BuildControlHidden4();
+            @__parser.AddParsedSubObject(@__ctrl14);
+            System.Web.UI.LiteralControl @__ctrl15;
+            @__ctrl15 = this.__BuildControl__control229();
+            @__parser.AddParsedSubObject(@__ctrl15);
+            System.Web.UI.LiteralControl @__ctrl16;
+            @__ctrl16 = this.__BuildControl__control230();
+            @__parser.AddParsedSubObject(@__ctrl16);
+            System.Web.UI.WebControls.Button @__ctrl17;
+            @__ctrl17 = this.__BuildControlbtnSave();
+            @__parser.AddParsedSubObject(@__ctrl17);
+            System.Web.UI.LiteralControl @__ctrl18;
+            @__ctrl18 = this.__BuildControl__control231();
+            @__parser.AddParsedSubObject(@__ctrl18);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control232() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl(@"
+</body>
+</html>
+");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(dataentrysclplanfrshwaste_iecplan_aspx __ctrl) {
+            System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            System.Web.UI.HtmlControls.HtmlHead @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control2();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control5();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl4;
+            @__ctrl4 = this.__BuildControlform1();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control232();
+            @__parser.AddParsedSubObject(@__ctrl5);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+        }
+        
+        // Hook for Visual Studio's Page Inspector, a design-time tool that is not present at run time: it does nothing.
+        private void __PageInspector_SetTraceData(object[] parameters) {
         }
     }
 }

@@ -1,0 +1,3 @@
+// Imported by the page; nothing of it is called.
+namespace clsLogin {
+}
