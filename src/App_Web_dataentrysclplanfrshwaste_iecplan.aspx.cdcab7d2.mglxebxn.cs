@@ -1007,6 +1007,19 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control4() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl(@"
+    <script type=""text/javascript"">
+        var saving = false;
+        function busyFunc() { return !saving; }
+        function Confirm() { saving = confirm('Do you want to save this entry?'); return saving; }
+    </script>
+");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlHead __BuildControl__control2() {
             System.Web.UI.HtmlControls.HtmlHead @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlHead("head");
@@ -1014,6 +1027,9 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control3();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
+            System.Web.UI.LiteralControl @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control4();
+            @__parser.AddParsedSubObject(@__ctrl2);
             return @__ctrl;
         }
         

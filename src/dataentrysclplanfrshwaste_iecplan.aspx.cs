@@ -1,6 +1,7 @@
 using System;
 using System.Web.UI;
 using cls_Common;
+using Npgsql;
 
 namespace sbm
 {
@@ -19,6 +20,27 @@ namespace sbm
 
         protected void btnSave_Click(object sender, EventArgs e)
         {
+            if (!Page.IsValid)
+                return;
+
+            clsCommon.ExecuteNonQuery(
+                "insert into fresh_waste_iec_plan (ulb_id, ward_no, iec_material, planned, installed) " +
+                "values (@ulb_id, @ward_no, @iec_material, @planned, @installed)",
+                new NpgsqlParameter("ulb_id", int.Parse(ddlULB.SelectedValue)),
+                new NpgsqlParameter("ward_no", Number(txtward_no.Text)),
+                new NpgsqlParameter("iec_material", ddlIECMaterial.SelectedItem.Text),
+                new NpgsqlParameter("planned", Number(txtiecplanned.Text)),
+                new NpgsqlParameter("installed", Number(txtiecinstalled.Text)));
+
+            txtward_no.Text = txtiecplanned.Text = txtiecinstalled.Text = "";
+            ddlIECMaterial.SelectedIndex = 0;
+            ScriptManager.RegisterStartupScript(this, GetType(), "saved", "alert('Saved successfully.');", true);
+        }
+
+        // The validators let an empty box through: it is stored as NULL.
+        private static object Number(string text)
+        {
+            return text.Trim().Length == 0 ? (object)DBNull.Value : int.Parse(text);
         }
     }
 }
