@@ -13,7 +13,7 @@ public class IecPlanPageTests
     const string PageUrl = "http://localhost:8080/dataentrysclplanfrshwaste_iecplan.aspx";
     const string Db = "Host=localhost;Database=sbm;Username=sbm;Password=sbm";
 
-    static object Scalar(string sql, string value)
+    static object Scalar(string sql, object value)
     {
         using (var con = new NpgsqlConnection(Db))
         using (var cmd = new NpgsqlCommand(sql, con))
@@ -49,7 +49,7 @@ public class IecPlanPageTests
     static string SavedRows(int ulbId)
     {
         return (string)Scalar("select coalesce(string_agg(concat_ws('|', ward_no, iec_material, coalesce(planned::text, 'NULL'), installed), ';'), '') " +
-            "from fresh_waste_iec_plan where ulb_id = @v::int", ulbId.ToString());
+            "from fresh_waste_iec_plan where ulb_id = @v", ulbId);
     }
 
     [Fact]
